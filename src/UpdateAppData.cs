@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class UpdateAppData : MonoBehaviour {
+	public bool isLoading = false;
+}
